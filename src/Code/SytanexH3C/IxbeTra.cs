@@ -9,7 +9,7 @@ namespace ixbetra
     public interface IHwH3Interface
     {
         string Version();
-        string XmlFileSyntaxCheck(string filename);
+        string XmlFileSyntaxCheck(string fileName);
         string XmlStringSyntaxCheck(string xmlString);
     }
 
