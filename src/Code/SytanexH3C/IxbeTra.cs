@@ -37,9 +37,9 @@ namespace ixbetra
                     // do nothing, just read the reader
                 }
             }
-            catch (Exception oE)
+            catch (Exception exception)
             {
-                returnValue = oE.Message;
+                returnValue = exception.Message;
             }
             finally
             {
@@ -63,9 +63,9 @@ namespace ixbetra
                         // do nothing, just read the reader
                     }
                 }
-                catch (Exception oE)
+                catch (Exception exception)
                 {
-                    returnValue = oE.Message;
+                    returnValue = exception.Message;
                 }
             }
 
